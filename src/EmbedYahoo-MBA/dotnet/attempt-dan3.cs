@@ -149,6 +149,11 @@ namespace Belberen
     {
         private unsafe ClsXml *m_xml;
         
+        internal unsafe Rss(void *ptr)
+        {
+            m_xml = (ClsXml *)ptr;
+        }
+        
         public virtual void Dispose()
         {
         }

@@ -7,6 +7,11 @@ namespace Belberen
     {
         unsafe private ClsXml *m_xml;
         
+        internal unsafe Atom(void *ptr)
+        {
+            m_xml = (ClsXml *)ptr;
+        }
+        
         public virtual void Dispose()
         {
         }
