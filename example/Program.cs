@@ -7,3 +7,11 @@ unsafe
     byte[] copy = TtMarshal.UnmanagedToManaged(block, 3);
     Console.WriteLine("TtMarshal.UnmanagedToManaged: " + BitConverter.ToString(copy));
 }
+
+Rss rss = new Rss();
+rss.NewRss();
+Rss channel = rss.AddNewChannel();
+channel.AddNewItem();
+channel.AddNewItem();
+channel.AddNewImage();
+Console.WriteLine($"Rss: {rss.NumChannels} channel, {rss.GetChannel(0).NumItems} items");

@@ -5,6 +5,7 @@ namespace Belberen
     // Objects of the native BelberenNativeDN library. Their contents belong to it:
     // the wrappers only hold pointers to them and read fields at fixed offsets.
     public struct XString { }
+    [StructLayout(LayoutKind.Sequential, Size = 36)]
     internal struct ClsXml { }
     internal struct ClsBlog { }
     internal struct ClsBlogPost { }

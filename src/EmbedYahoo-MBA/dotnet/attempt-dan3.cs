@@ -149,6 +149,14 @@ namespace Belberen
     {
         private unsafe ClsXml *m_xml;
         
+        public Rss()
+        {
+            unsafe {
+                ClsXml *ptr = (ClsXml *)Module.@new((uint)sizeof(ClsXml));
+                m_xml = ptr != null ? Module.fc(ptr) : null;
+            }
+        }
+        
         internal unsafe Rss(void *ptr)
         {
             m_xml = (ClsXml *)ptr;

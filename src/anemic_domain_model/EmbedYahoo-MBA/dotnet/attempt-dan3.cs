@@ -7,6 +7,14 @@ namespace Belberen
     {
         unsafe private ClsXml *m_xml;
         
+        public Atom()
+        {
+            unsafe {
+                ClsXml *ptr = (ClsXml *)Module.@new((uint)sizeof(ClsXml));
+                m_xml = ptr != null ? Module.fc(ptr) : null;
+            }
+        }
+        
         internal unsafe Atom(void *ptr)
         {
             m_xml = (ClsXml *)ptr;
