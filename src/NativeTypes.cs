@@ -7,14 +7,21 @@ namespace Belberen
     public struct XString { }
     [StructLayout(LayoutKind.Sequential, Size = 36)]
     internal struct ClsXml { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal struct ClsBlog { }
     internal struct ClsBlogPost { }
+    [StructLayout(LayoutKind.Sequential, Size = 652)]
     internal struct ClsBlogPost1 { }
+    [StructLayout(LayoutKind.Sequential, Size = 936)]
     internal struct ClsBlogPing { }
+    [StructLayout(LayoutKind.Sequential, Size = 192)]
     internal struct ClsBlogger { }
+    [StructLayout(LayoutKind.Sequential, Size = 300)]
     internal struct ClsBlogger1 { }
     internal struct ClsBlogHtml { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)]
     internal struct ClsMetaWeblog { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct ClsMovableType { }
     internal struct ClsTechnorati { }
     internal struct ClsYxplore { }

@@ -4,6 +4,7 @@
  * src/Belberen.csproj builds it with gcc into libBelberenNativeDN.dll.so, the name
  * that .NET loads on Linux for DllImport("BelberenNativeDN.dll").
  */
+#include <stdbool.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -25,6 +26,57 @@ typedef struct ClsXml {
     struct ClsXml **kids;
     int nkids;
 } ClsXml;
+
+/* Blog clients: the fields that the wrappers read at fixed offsets stand at those offsets;
+   the bytes before them (unused) and the members after them are this stand-in's own. */
+
+typedef struct ClsBlogPost1 {
+    char unused[8];
+    XString userId, postId, title, description, dateCreated, link, permaLink;
+} ClsBlogPost1;
+
+typedef struct ClsBlogPing {
+    char unused[934];
+    bool technorati, weblogs;
+} ClsBlogPing;
+
+typedef struct ClsMetaWeblog {
+    char unused[12];
+    XString proxyDomain;
+    int proxyPort;
+    int numRecentPosts;
+} ClsMetaWeblog;
+
+typedef struct ClsMovableType {
+    int proxyPort;
+    int numRecentPosts;
+    int numCategories;
+    int numTrackbacks;
+    int numPostCats;            /* the current post's categories, */
+    bool *postCatIsPrimary;     /* and whether each is its primary one */
+} ClsMovableType;
+
+typedef struct ClsBlogger1 {
+    char unused[12];
+    XString proxyDomain;
+    int proxyPort;
+    XString userName, password;
+    int numBlogs;
+    int numRecentPosts;
+} ClsBlogger1;
+
+typedef struct ClsBlogger {
+    XString userName, password;
+    int loginFailReason;
+    int numBlogs;
+} ClsBlogger;
+
+typedef struct ClsBlogPost ClsBlogPost;
+
+typedef struct ClsBlog {
+    ClsBlogPost **posts;        /* the recent posts kept */
+    int numPosts;
+} ClsBlog;
 
 #pragma pack(pop)
 
@@ -123,3 +175,64 @@ ClsXml *mm(ClsXml *x, int i) { return xml_child(x, "item", i); }
 ClsXml *mp(ClsXml *x) { return xml_child(x, "image", 0); }
 int gm(ClsXml *x) { return xml_count(x, "entry"); }
 ClsXml *ga(ClsXml *x, int i) { return xml_child(x, "entry", i); }
+
+/* Blog clients */
+
+ClsBlogPost1 *hz(ClsBlogPost1 *p) { return memset(p, 0, sizeof *p); }
+ClsBlogPing *hl(ClsBlogPing *p) { return memset(p, 0, sizeof *p); }
+ClsMetaWeblog *jz(ClsMetaWeblog *p) { return memset(p, 0, sizeof *p); }
+ClsMovableType *kq(ClsMovableType *p) { return memset(p, 0, sizeof *p); }
+ClsBlogger1 *ir(ClsBlogger1 *p) { return memset(p, 0, sizeof *p); }
+ClsBlogger *ie(ClsBlogger *p) { return memset(p, 0, sizeof *p); }
+ClsBlog *gn(ClsBlog *p) { return memset(p, 0, sizeof *p); }
+
+int kk(ClsMetaWeblog *p) { return p->numRecentPosts; }
+
+int kt(ClsMovableType *p) { return p->proxyPort; }
+void ku(ClsMovableType *p, int value) { p->proxyPort = value; }
+int lc(ClsMovableType *p) { return p->numRecentPosts; }
+int li(ClsMovableType *p) { return p->numPostCats; }
+int ls(ClsMovableType *p) { return p->numCategories; }
+int lx(ClsMovableType *p) { return p->numTrackbacks; }
+
+bool ll(ClsMovableType *p, int index)
+{
+    return index >= 0 && index < p->numPostCats && p->postCatIsPrimary[index];
+}
+
+/* Stand-in for the Blogger sign-in service, which is not rebuilt: it refuses a login
+   whose user name or password is empty and accepts any other. Returns 0 when signed in,
+   else the reason: 1, no user name or password. */
+static int blogger_sign_in(XString *userName, XString *password)
+{
+    return userName->n == 0 || password->n == 0 ? 1 : 0;
+}
+
+bool iz(ClsBlogger1 *p) { return blogger_sign_in(&p->userName, &p->password) == 0; }
+bool ja(ClsBlogger1 *p) { return blogger_sign_in(&p->userName, &p->password) == 0; }
+int jh(ClsBlogger1 *p) { return p->numBlogs; }
+int jr(ClsBlogger1 *p) { return p->numRecentPosts; }
+
+int ik(ClsBlogger *p) { return p->loginFailReason; }
+int im(ClsBlogger *p) { return p->numBlogs; }
+
+bool il(ClsBlogger *p)
+{
+    p->loginFailReason = blogger_sign_in(&p->userName, &p->password);
+    return p->loginFailReason == 0;
+}
+
+/* DownloadRecentPosts fetches the posts from the blog's address. Nothing in the wrappers
+   sets an address, so there is nothing to fetch: no posts are kept and it fails. */
+bool gt(ClsBlog *p)
+{
+    p->numPosts = 0;
+    return false;
+}
+
+int gs(ClsBlog *p) { return p->numPosts; }
+
+ClsBlogPost *gv(ClsBlog *p, int index)
+{
+    return index >= 0 && index < p->numPosts ? p->posts[index] : NULL;
+}

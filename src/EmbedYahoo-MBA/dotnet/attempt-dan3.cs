@@ -7,6 +7,14 @@ namespace Belberen
     {
         private unsafe ClsMetaWeblog *m_mwl;
 
+        public MetaWeblog()
+        {
+            unsafe {
+                ClsMetaWeblog *ptr = (ClsMetaWeblog *)Module.@new((uint)sizeof(ClsMetaWeblog));
+                m_mwl = ptr != null ? Module.jz(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -63,6 +71,14 @@ namespace Belberen
     public class MovableType : IDisposable
     {
         private unsafe ClsMovableType *m_mt;
+        
+        public MovableType()
+        {
+            unsafe {
+                ClsMovableType *ptr = (ClsMovableType *)Module.@new((uint)sizeof(ClsMovableType));
+                m_mt = ptr != null ? Module.kq(ptr) : null;
+            }
+        }
         
         public virtual void Dispose()
         {

@@ -105,6 +105,14 @@ namespace Belberen
     {
         private unsafe ClsBlog *m_blog;
         
+        public Blog()
+        {
+            unsafe {
+                ClsBlog *ptr = (ClsBlog *)Module.@new((uint)sizeof(ClsBlog));
+                m_blog = ptr != null ? Module.gn(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -186,6 +194,14 @@ namespace Belberen
     {
         private unsafe ClsBlogPing *m_ping;
         
+        public BlogPing()
+        {
+            unsafe {
+                ClsBlogPing *ptr = (ClsBlogPing *)Module.@new((uint)sizeof(ClsBlogPing));
+                m_ping = ptr != null ? Module.hl(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -234,6 +250,14 @@ namespace Belberen
     public class BlogPost1 : IDisposable
     {
         private unsafe ClsBlogPost1 *m_post;
+        
+        public BlogPost1()
+        {
+            unsafe {
+                ClsBlogPost1 *ptr = (ClsBlogPost1 *)Module.@new((uint)sizeof(ClsBlogPost1));
+                m_post = ptr != null ? Module.hz(ptr) : null;
+            }
+        }
         
         public virtual void Dispose()
         {
@@ -346,6 +370,14 @@ namespace Belberen
     {
         private unsafe ClsBlogger *m_blogger;
         
+        public Blogger()
+        {
+            unsafe {
+                ClsBlogger *ptr = (ClsBlogger *)Module.@new((uint)sizeof(ClsBlogger));
+                m_blogger = ptr != null ? Module.ie(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -388,6 +420,14 @@ namespace Belberen
     public class Blogger1 : IDisposable
     {
         private unsafe ClsBlogger1 *m_blogger;
+        
+        public Blogger1()
+        {
+            unsafe {
+                ClsBlogger1 *ptr = (ClsBlogger1 *)Module.@new((uint)sizeof(ClsBlogger1));
+                m_blogger = ptr != null ? Module.ir(ptr) : null;
+            }
+        }
         
         public virtual void Dispose()
         {
