@@ -15,3 +15,10 @@ channel.AddNewItem();
 channel.AddNewItem();
 channel.AddNewImage();
 Console.WriteLine($"Rss: {rss.NumChannels} channel, {rss.GetChannel(0).NumItems} items");
+
+Technorati tech = new Technorati();
+tech.Key = "example-key";
+tech.Limit = 3;
+Console.WriteLine("Technorati top tags: " + tech.TopTagsStr());
+tech.KeyInfo();
+Console.WriteLine($"Technorati key: {tech.QueriesUsedToday} queries used today, {tech.QueriesAvailable} available");

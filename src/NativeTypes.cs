@@ -23,8 +23,11 @@ namespace Belberen
     internal struct ClsMetaWeblog { }
     [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct ClsMovableType { }
+    [StructLayout(LayoutKind.Sequential, Size = 1436)]
     internal struct ClsTechnorati { }
+    [StructLayout(LayoutKind.Sequential, Size = 1088)]
     internal struct ClsYxplore { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct WebSearch { }
     internal struct ClsStringArray { }
     internal struct ClsBase { }

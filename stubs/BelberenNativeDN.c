@@ -3,8 +3,11 @@
  * wrappers call (src/Module.cs and the classes that use it), with only those members.
  * src/Belberen.csproj builds it with gcc into libBelberenNativeDN.dll.so, the name
  * that .NET loads on Linux for DllImport("BelberenNativeDN.dll").
+ * It also holds plain stand-ins for the services that library called: the Blogger
+ * sign-in service and the Technorati web API.
  */
 #include <stdbool.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -78,6 +81,50 @@ typedef struct ClsBlog {
     int numPosts;
 } ClsBlog;
 
+/* Searches */
+
+typedef struct WebSearch {
+    bool oneResultPerDomain;
+    int readTimeout;
+    int connectTimeout;
+    int proxyPort;
+} WebSearch;
+
+typedef struct ClsYxplore {
+    char unused[880];
+    XString appId;
+    XString lastResponse;
+    int readTimeout;
+    int connectTimeout;
+    int proxyPort;
+    int totalResultsAvailable;  /* the figures of the last search */
+    int firstResultPosition;
+    int totalResultsReturned;
+} ClsYxplore;
+
+typedef struct ClsTechnorati {
+    char unused[840];
+    XString key;
+    XString cosmosType;
+    int limit;
+    int start;
+    XString current;
+    XString format;
+    bool claim, highlight;
+    XString language;
+    int excerptSize;
+    int topExcerptSize;
+    bool answerInRss;           /* set by TopTags */
+    bool answerAsText;          /* set by TopTagsStr; the answer's text is always kept */
+    bool queryOk;               /* set when the last query succeeded */
+    XString rawQueryResponse;
+    int queriesUsedToday;
+    int queriesAvailable;
+    int readTimeout;
+    int connectTimeout;
+    int proxyPort;
+} ClsTechnorati;
+
 #pragma pack(pop)
 
 void *new(unsigned int sz)
@@ -107,6 +154,26 @@ const unsigned short *pb(XString *x)
 {
     static const unsigned short empty[1];
     return x->s ? x->s : empty;
+}
+
+/* Sets x to ASCII text. */
+static void xs_set(XString *x, const char *text)
+{
+    int n = strlen(text);
+    unsigned short *units = malloc((n + 1) * sizeof *units);
+    for (int i = 0; i < n; i++)
+        units[i] = (unsigned char)text[i];
+    oz(x, units, n);
+    free(units);
+}
+
+static bool xs_is(XString *x, const char *text)
+{
+    int n = strlen(text);
+    for (int i = 0; i < n && i < x->n; i++)
+        if (x->s[i] != (unsigned char)text[i])
+            return false;
+    return x->n == n;
 }
 
 /* ClsXml */
@@ -154,6 +221,14 @@ static ClsXml *xml_child(ClsXml *x, const char *tag, int index)
         if (strcmp(x->kids[i]->tag, tag) == 0 && index-- == 0)
             return x->kids[i];
     return NULL;
+}
+
+static void xml_write(ClsXml *x, FILE *f)
+{
+    fprintf(f, "<%s%s%s>%s", x->tag, x->attrs ? " " : "", x->attrs ? x->attrs : "", x->text ? x->text : "");
+    for (int i = 0; i < x->nkids; i++)
+        xml_write(x->kids[i], f);
+    fprintf(f, "</%s>", x->tag);
 }
 
 void mc(ClsXml *x)
@@ -235,4 +310,143 @@ int gs(ClsBlog *p) { return p->numPosts; }
 ClsBlogPost *gv(ClsBlog *p, int index)
 {
     return index >= 0 && index < p->numPosts ? p->posts[index] : NULL;
+}
+
+/* Search */
+
+WebSearch *ni(WebSearch *p) { return memset(p, 0, sizeof *p); }
+bool nr(WebSearch *p) { return p->oneResultPerDomain; }
+void ns(WebSearch *p, bool value) { p->oneResultPerDomain = value; }
+int oa(WebSearch *p) { return p->readTimeout; }
+void ob(WebSearch *p, int value) { p->readTimeout = value; }
+int ny(WebSearch *p) { return p->connectTimeout; }
+void nz(WebSearch *p, int value) { p->connectTimeout = value; }
+int nw(WebSearch *p) { return p->proxyPort; }
+void nx(WebSearch *p, int value) { p->proxyPort = value; }
+
+/* Yxplore */
+
+ClsYxplore *pc(ClsYxplore *p) { return memset(p, 0, sizeof *p); }
+int pd(ClsYxplore *p) { return p->totalResultsAvailable; }
+int pe(ClsYxplore *p) { return p->firstResultPosition; }
+int pf(ClsYxplore *p) { return p->totalResultsReturned; }
+int pk(ClsYxplore *p) { return p->readTimeout; }
+void pl(ClsYxplore *p, int value) { p->readTimeout = value; }
+int pi(ClsYxplore *p) { return p->connectTimeout; }
+void pj(ClsYxplore *p, int value) { p->connectTimeout = value; }
+int pg(ClsYxplore *p) { return p->proxyPort; }
+void ph(ClsYxplore *p, int value) { p->proxyPort = value; }
+
+/* Technorati */
+
+ClsTechnorati *oe(ClsTechnorati *p)
+{
+    memset(p, 0, sizeof *p);
+    p->limit = 20;
+    p->start = 1;
+    xs_set(&p->format, "xml");
+    return p;
+}
+
+int ol(ClsTechnorati *p) { return p->readTimeout; }
+void om(ClsTechnorati *p, int value) { p->readTimeout = value; }
+int oj(ClsTechnorati *p) { return p->connectTimeout; }
+void ok(ClsTechnorati *p, int value) { p->connectTimeout = value; }
+int oh(ClsTechnorati *p) { return p->proxyPort; }
+void oi(ClsTechnorati *p, int value) { p->proxyPort = value; }
+
+/* Stand-in for the Technorati web API, which can't be had: its own index of tags, the
+   queries made with each key in this process, and a daily allowance per key. */
+
+#define DAILY_QUERIES 500
+
+typedef struct TagPosts {
+    const char *tag;
+    int posts;
+} TagPosts;
+
+static const TagPosts tag_index[] = {
+    { "music", 48210 }, { "politics", 39544 }, { "news", 61032 }, { "technology", 35871 },
+    { "sports", 22410 }, { "travel", 18305 }, { "books", 15127 }, { "food", 20988 },
+    { "photography", 12640 }, { "movies", 27733 }, { "science", 9876 }, { "art", 14502 },
+    { "blogging", 30119 }, { "health", 11254 }, { "games", 16980 },
+};
+#define NUM_TAGS ((int)(sizeof tag_index / sizeof tag_index[0]))
+
+typedef struct KeyUse {
+    XString key;
+    int queries;
+} KeyUse;
+
+static KeyUse *key_uses;
+static int num_key_uses;
+
+/* The count of queries made with key, kept from the first time the key is seen. */
+static int *key_queries(XString *key)
+{
+    for (int i = 0; i < num_key_uses; i++)
+        if (key_uses[i].key.n == key->n && memcmp(key_uses[i].key.s, key->s, key->n * sizeof *key->s) == 0)
+            return &key_uses[i].queries;
+    key_uses = realloc(key_uses, (num_key_uses + 1) * sizeof *key_uses);
+    KeyUse *use = memset(&key_uses[num_key_uses++], 0, sizeof *key_uses);
+    oz(&use->key, key->s, key->n);
+    return &use->queries;
+}
+
+static int by_posts_descending(const void *a, const void *b)
+{
+    return ((const TagPosts *)b)->posts - ((const TagPosts *)a)->posts;
+}
+
+bool ov(ClsTechnorati *p)
+{
+    if (p->key.n == 0)
+        return false;
+    p->queriesUsedToday = *key_queries(&p->key);
+    p->queriesAvailable = DAILY_QUERIES - p->queriesUsedToday;
+    return true;
+}
+
+/* Top tags: the index ranked by posts, from the Start-th, at most Limit of them. */
+ClsXml *ow(ClsTechnorati *p)
+{
+    if (p->key.n == 0) {
+        p->queryOk = false;
+        return NULL;
+    }
+    (*key_queries(&p->key))++;
+
+    TagPosts ranked[NUM_TAGS];
+    memcpy(ranked, tag_index, sizeof ranked);
+    qsort(ranked, NUM_TAGS, sizeof ranked[0], by_posts_descending);
+
+    bool rss = p->answerInRss || xs_is(&p->format, "rss");
+    ClsXml *answer = fc(malloc(sizeof *answer));
+    ClsXml *list;
+    if (rss) {
+        mc(answer);
+        list = md(answer);
+    } else {
+        answer->tag = "tapi";
+        answer->attrs = "version=\"1.0\"";
+        list = xml_add(answer, "document");
+    }
+    int first = p->start > 1 ? p->start - 1 : 0;
+    for (int i = first; i < NUM_TAGS && i - first < p->limit; i++) {
+        ClsXml *item = me(list);
+        char posts[16];
+        snprintf(posts, sizeof posts, "%d", ranked[i].posts);
+        xml_add(item, rss ? "title" : "tag")->text = strdup(ranked[i].tag);
+        xml_add(item, rss ? "description" : "posts")->text = strdup(posts);
+    }
+
+    char *text;
+    size_t length;
+    FILE *f = open_memstream(&text, &length);
+    xml_write(answer, f);
+    fclose(f);
+    xs_set(&p->rawQueryResponse, text);     /* the answer is ASCII */
+    free(text);
+    p->queryOk = true;
+    return answer;
 }

@@ -279,6 +279,14 @@ namespace Belberen
     {
         private unsafe WebSearch *m_search;
         
+        public Search()
+        {
+            unsafe {
+                WebSearch *ptr = (WebSearch *)Module.@new((uint)sizeof(WebSearch));
+                m_search = ptr != null ? Module.ni(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -363,6 +371,14 @@ namespace Belberen
     {
         private unsafe ClsTechnorati *m_tech;
 
+        public Technorati()
+        {
+            unsafe {
+                ClsTechnorati *ptr = (ClsTechnorati *)Module.@new((uint)sizeof(ClsTechnorati));
+                m_tech = ptr != null ? Module.oe(ptr) : null;
+            }
+        }
+        
         public virtual void Dispose()
         {
         }
@@ -708,6 +724,14 @@ namespace Belberen
     public class Yxplore : IDisposable
     {
         private unsafe ClsYxplore *m_yx;
+        
+        public Yxplore()
+        {
+            unsafe {
+                ClsYxplore *ptr = (ClsYxplore *)Module.@new((uint)sizeof(ClsYxplore));
+                m_yx = ptr != null ? Module.pc(ptr) : null;
+            }
+        }
         
         public virtual void Dispose()
         {
