@@ -84,7 +84,7 @@ namespace Belberen
 		public static extern unsafe int fr(ClsXml* pthis, sbyte* tag, _SYSTEMTIME* st);
 
 		
-		[DllImport("msvcrt.dll", ExactSpelling=true, PreserveSig=true)]
+		[DllImport("msvcrt.dll", ExactSpelling=true, PreserveSig=true, CallingConvention=CallingConvention.Cdecl)]
 		public static extern unsafe void* memset(void* dest, int c, uint count);
 		
 		

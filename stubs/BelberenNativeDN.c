@@ -6,6 +6,7 @@
  * It also holds plain stand-ins for the services that library called: the Blogger
  * sign-in service and the Technorati web API.
  */
+#include <stdarg.h>
 #include <stdbool.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -13,6 +14,10 @@
 
 /* The wrappers read fields at offsets such as 12 and 100: structs are packed to 4. */
 #pragma pack(push, 4)
+
+/* Each object starts with the function that destroys it, as a C++ object starts with its
+   vtable: delete calls it. */
+typedef void Destroy(void *p);
 
 /* A string of UTF-16 units, 92 bytes as the wrappers place them; zeroed, it is empty. */
 typedef struct XString {
@@ -23,6 +28,7 @@ typedef struct XString {
 
 /* An XML element: tag, attribute text, text content and child elements. */
 typedef struct ClsXml {
+    Destroy *destroy;
     const char *tag;
     const char *attrs;
     char *text;
@@ -31,26 +37,29 @@ typedef struct ClsXml {
 } ClsXml;
 
 /* Blog clients: the fields that the wrappers read at fixed offsets stand at those offsets;
-   the bytes before them (unused) and the members after them are this stand-in's own. */
+   the bytes before them (unused, but for destroy) and the members after them are this
+   stand-in's own. */
 
 typedef struct ClsBlogPost1 {
-    char unused[8];
+    union { Destroy *destroy; char unused[8]; };
     XString userId, postId, title, description, dateCreated, link, permaLink;
 } ClsBlogPost1;
 
 typedef struct ClsBlogPing {
-    char unused[934];
+    Destroy *destroy;
+    char unused[934 - sizeof(Destroy *)];
     bool technorati, weblogs;
 } ClsBlogPing;
 
 typedef struct ClsMetaWeblog {
-    char unused[12];
+    union { Destroy *destroy; char unused[12]; };
     XString proxyDomain;
     int proxyPort;
     int numRecentPosts;
 } ClsMetaWeblog;
 
 typedef struct ClsMovableType {
+    Destroy *destroy;
     int proxyPort;
     int numRecentPosts;
     int numCategories;
@@ -60,7 +69,7 @@ typedef struct ClsMovableType {
 } ClsMovableType;
 
 typedef struct ClsBlogger1 {
-    char unused[12];
+    union { Destroy *destroy; char unused[12]; };
     XString proxyDomain;
     int proxyPort;
     XString userName, password;
@@ -69,6 +78,7 @@ typedef struct ClsBlogger1 {
 } ClsBlogger1;
 
 typedef struct ClsBlogger {
+    Destroy *destroy;
     XString userName, password;
     int loginFailReason;
     int numBlogs;
@@ -77,6 +87,7 @@ typedef struct ClsBlogger {
 typedef struct ClsBlogPost ClsBlogPost;
 
 typedef struct ClsBlog {
+    Destroy *destroy;
     ClsBlogPost **posts;        /* the recent posts kept */
     int numPosts;
 } ClsBlog;
@@ -84,6 +95,7 @@ typedef struct ClsBlog {
 /* Searches */
 
 typedef struct WebSearch {
+    Destroy *destroy;
     bool oneResultPerDomain;
     int readTimeout;
     int connectTimeout;
@@ -91,7 +103,7 @@ typedef struct WebSearch {
 } WebSearch;
 
 typedef struct ClsYxplore {
-    char unused[880];
+    union { Destroy *destroy; char unused[880]; };
     XString appId;
     XString lastResponse;
     int readTimeout;
@@ -103,7 +115,7 @@ typedef struct ClsYxplore {
 } ClsYxplore;
 
 typedef struct ClsTechnorati {
-    char unused[840];
+    union { Destroy *destroy; char unused[840]; };
     XString key;
     XString cosmosType;
     int limit;
@@ -115,7 +127,7 @@ typedef struct ClsTechnorati {
     int excerptSize;
     int topExcerptSize;
     bool answerInRss;           /* set by TopTags */
-    bool answerAsText;          /* set by TopTagsStr; the answer's text is always kept */
+    bool answerAsText;          /* set by TopTagsStr: the answer is kept as text alone */
     bool queryOk;               /* set when the last query succeeded */
     XString rawQueryResponse;
     int queriesUsedToday;
@@ -132,6 +144,20 @@ void *new(unsigned int sz)
     return calloc(1, sz);
 }
 
+void delete(void *p)
+{
+    if (p)
+        (*(Destroy **)p)(p);
+}
+
+/* Zeroes a new object and sets the function that destroys it. */
+static void *made(void *p, size_t size, Destroy *destroy)
+{
+    memset(p, 0, size);
+    *(Destroy **)p = destroy;
+    return p;
+}
+
 /* XString */
 
 void pa(XString *x)
@@ -139,6 +165,17 @@ void pa(XString *x)
     free(x->s);
     x->s = NULL;
     x->n = 0;
+}
+
+/* Frees the strings given, up to NULL, and then the object. */
+static void release(void *p, ...)
+{
+    va_list strings;
+    va_start(strings, p);
+    for (XString *x; (x = va_arg(strings, XString *)); )
+        pa(x);
+    va_end(strings);
+    free(p);
 }
 
 void oz(XString *x, const unsigned short *chars, int n)
@@ -178,28 +215,38 @@ static bool xs_is(XString *x, const char *text)
 
 /* ClsXml */
 
-ClsXml *fc(ClsXml *p)
-{
-    memset(p, 0, sizeof *p);
-    return p;
-}
+static void xml_destroy(void *p);
 
+ClsXml *fc(ClsXml *p) { return made(p, sizeof *p, xml_destroy); }
+
+/* Empties an element; it stays a document's root, or an element of its document. */
 static void xml_clear(ClsXml *x)
 {
+    Destroy *destroy = x->destroy;
     for (int i = 0; i < x->nkids; i++) {
         xml_clear(x->kids[i]);
         free(x->kids[i]);
     }
     free(x->kids);
     free(x->text);
-    fc(x);
+    fc(x)->destroy = destroy;
 }
+
+static void xml_destroy(void *p)
+{
+    xml_clear(p);
+    free(p);
+}
+
+/* An element of a document is destroyed with its root. */
+static void xml_keep(void *p) { (void)p; }
 
 static ClsXml *xml_add(ClsXml *x, const char *tag)
 {
     if (!x)
         return NULL;
     ClsXml *k = fc(malloc(sizeof *k));
+    k->destroy = xml_keep;
     k->tag = tag;
     x->kids = realloc(x->kids, (x->nkids + 1) * sizeof *x->kids);
     x->kids[x->nkids++] = k;
@@ -253,13 +300,31 @@ ClsXml *ga(ClsXml *x, int i) { return xml_child(x, "entry", i); }
 
 /* Blog clients */
 
-ClsBlogPost1 *hz(ClsBlogPost1 *p) { return memset(p, 0, sizeof *p); }
-ClsBlogPing *hl(ClsBlogPing *p) { return memset(p, 0, sizeof *p); }
-ClsMetaWeblog *jz(ClsMetaWeblog *p) { return memset(p, 0, sizeof *p); }
-ClsMovableType *kq(ClsMovableType *p) { return memset(p, 0, sizeof *p); }
-ClsBlogger1 *ir(ClsBlogger1 *p) { return memset(p, 0, sizeof *p); }
-ClsBlogger *ie(ClsBlogger *p) { return memset(p, 0, sizeof *p); }
-ClsBlog *gn(ClsBlog *p) { return memset(p, 0, sizeof *p); }
+static void post1_destroy(void *p)
+{
+    ClsBlogPost1 *q = p;
+    release(p, &q->userId, &q->postId, &q->title, &q->description, &q->dateCreated, &q->link, &q->permaLink, NULL);
+}
+
+static void mwl_destroy(void *p) { release(p, &((ClsMetaWeblog *)p)->proxyDomain, NULL); }
+static void mt_destroy(void *p) { free(((ClsMovableType *)p)->postCatIsPrimary); free(p); }
+
+static void blogger1_destroy(void *p)
+{
+    ClsBlogger1 *q = p;
+    release(p, &q->proxyDomain, &q->userName, &q->password, NULL);
+}
+
+static void blogger_destroy(void *p) { release(p, &((ClsBlogger *)p)->userName, &((ClsBlogger *)p)->password, NULL); }
+static void blog_destroy(void *p) { free(((ClsBlog *)p)->posts); free(p); }
+
+ClsBlogPost1 *hz(ClsBlogPost1 *p) { return made(p, sizeof *p, post1_destroy); }
+ClsBlogPing *hl(ClsBlogPing *p) { return made(p, sizeof *p, free); }
+ClsMetaWeblog *jz(ClsMetaWeblog *p) { return made(p, sizeof *p, mwl_destroy); }
+ClsMovableType *kq(ClsMovableType *p) { return made(p, sizeof *p, mt_destroy); }
+ClsBlogger1 *ir(ClsBlogger1 *p) { return made(p, sizeof *p, blogger1_destroy); }
+ClsBlogger *ie(ClsBlogger *p) { return made(p, sizeof *p, blogger_destroy); }
+ClsBlog *gn(ClsBlog *p) { return made(p, sizeof *p, blog_destroy); }
 
 int kk(ClsMetaWeblog *p) { return p->numRecentPosts; }
 
@@ -314,7 +379,7 @@ ClsBlogPost *gv(ClsBlog *p, int index)
 
 /* Search */
 
-WebSearch *ni(WebSearch *p) { return memset(p, 0, sizeof *p); }
+WebSearch *ni(WebSearch *p) { return made(p, sizeof *p, free); }
 bool nr(WebSearch *p) { return p->oneResultPerDomain; }
 void ns(WebSearch *p, bool value) { p->oneResultPerDomain = value; }
 int oa(WebSearch *p) { return p->readTimeout; }
@@ -326,7 +391,9 @@ void nx(WebSearch *p, int value) { p->proxyPort = value; }
 
 /* Yxplore */
 
-ClsYxplore *pc(ClsYxplore *p) { return memset(p, 0, sizeof *p); }
+static void yx_destroy(void *p) { release(p, &((ClsYxplore *)p)->appId, &((ClsYxplore *)p)->lastResponse, NULL); }
+
+ClsYxplore *pc(ClsYxplore *p) { return made(p, sizeof *p, yx_destroy); }
 int pd(ClsYxplore *p) { return p->totalResultsAvailable; }
 int pe(ClsYxplore *p) { return p->firstResultPosition; }
 int pf(ClsYxplore *p) { return p->totalResultsReturned; }
@@ -339,9 +406,15 @@ void ph(ClsYxplore *p, int value) { p->proxyPort = value; }
 
 /* Technorati */
 
+static void tech_destroy(void *p)
+{
+    ClsTechnorati *q = p;
+    release(p, &q->key, &q->cosmosType, &q->current, &q->format, &q->language, &q->rawQueryResponse, NULL);
+}
+
 ClsTechnorati *oe(ClsTechnorati *p)
 {
-    memset(p, 0, sizeof *p);
+    made(p, sizeof *p, tech_destroy);
     p->limit = 20;
     p->start = 1;
     xs_set(&p->format, "xml");
@@ -407,7 +480,8 @@ bool ov(ClsTechnorati *p)
     return true;
 }
 
-/* Top tags: the index ranked by posts, from the Start-th, at most Limit of them. */
+/* Top tags: the index ranked by posts, from the Start-th, at most Limit of them. The answer's
+   text is kept; its document is returned, the caller's to delete, unless asked as text alone. */
 ClsXml *ow(ClsTechnorati *p)
 {
     if (p->key.n == 0) {
@@ -448,5 +522,9 @@ ClsXml *ow(ClsTechnorati *p)
     xs_set(&p->rawQueryResponse, text);     /* the answer is ASCII */
     free(text);
     p->queryOk = true;
+    if (p->answerAsText) {
+        delete(answer);
+        return NULL;
+    }
     return answer;
 }

@@ -35,6 +35,21 @@ public class XmlTests
     }
 
     [Fact]
+    public void DisposingAnElementLeavesItInItsDocument()
+    {
+        Rss rss = new Rss();
+        rss.NewRss();
+        Rss channel = rss.AddNewChannel();
+        channel.AddNewItem();
+        channel.Dispose();
+        rss.GetChannel(0).Dispose();
+
+        Assert.Equal(1, rss.NumChannels);
+        Assert.Equal(1, rss.GetChannel(0).NumItems);
+        rss.Dispose();
+    }
+
+    [Fact]
     public void MissingElementTakesNoChildren()
     {
         Rss rss = new Rss();

@@ -17,6 +17,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_mwl);
+                m_mwl = null;
+            }
         }
         
         // Properties
@@ -82,6 +86,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_mt);
+                m_mt = null;
+            }
         }
         
         // Properties
@@ -180,6 +188,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_xml);
+                m_xml = null;
+            }
         }
         
         // Methods
@@ -289,6 +301,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_search);
+                m_search = null;
+            }
         }
         
         // Properties
@@ -381,6 +397,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_tech);
+                m_tech = null;
+            }
         }
         
         // Properties
@@ -735,6 +755,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_yx);
+                m_yx = null;
+            }
         }
         
         // Properties

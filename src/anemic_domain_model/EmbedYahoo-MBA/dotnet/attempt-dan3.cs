@@ -22,6 +22,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_xml);
+                m_xml = null;
+            }
         }
         
         // Methods
@@ -115,6 +119,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_blog);
+                m_blog = null;
+            }
         }
         
         // Methods
@@ -204,6 +212,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_ping);
+                m_ping = null;
+            }
         }
         
         // Properties
@@ -261,6 +273,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_post);
+                m_post = null;
+            }
         }
         
         // Properties
@@ -380,6 +396,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_blogger);
+                m_blogger = null;
+            }
         }
         
         // Properties
@@ -431,6 +451,10 @@ namespace Belberen
         
         public virtual void Dispose()
         {
+            unsafe {
+                Module.delete(m_blogger);
+                m_blogger = null;
+            }
         }
         
         //Properties
