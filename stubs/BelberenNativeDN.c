@@ -229,7 +229,7 @@ static void xml_clear(ClsXml *x)
     }
     free(x->kids);
     free(x->text);
-    fc(x)->destroy = destroy;
+    made(x, sizeof *x, destroy);
 }
 
 static void xml_destroy(void *p)
@@ -245,8 +245,7 @@ static ClsXml *xml_add(ClsXml *x, const char *tag)
 {
     if (!x)
         return NULL;
-    ClsXml *k = fc(malloc(sizeof *k));
-    k->destroy = xml_keep;
+    ClsXml *k = made(malloc(sizeof *k), sizeof *k, xml_keep);
     k->tag = tag;
     x->kids = realloc(x->kids, (x->nkids + 1) * sizeof *x->kids);
     x->kids[x->nkids++] = k;
