@@ -223,10 +223,8 @@ ClsXml *fc(ClsXml *p) { return made(p, sizeof *p, xml_destroy); }
 static void xml_clear(ClsXml *x)
 {
     Destroy *destroy = x->destroy;
-    for (int i = 0; i < x->nkids; i++) {
-        xml_clear(x->kids[i]);
-        free(x->kids[i]);
-    }
+    for (int i = 0; i < x->nkids; i++)
+        xml_destroy(x->kids[i]);
     free(x->kids);
     free(x->text);
     made(x, sizeof *x, destroy);
